@@ -510,7 +510,7 @@ namespace FenreVo
             // Every < and > in the RTF, not just tag text, switches colour on and off. The caret
             // is then restored.
             strRtf = strRtf.Replace("<", "\\cf1 <");
-            strRtf = strRtf.Replace(">", ">\\cf0");
+            strRtf = strRtf.Replace(">", ">\\cf0 ");
 
             rtbObj.Rtf = strRtf;
             rtbObj.SelectionStart = nSelePos;
@@ -560,7 +560,7 @@ namespace FenreVo
                 }
             }
 
-            rtbMain.Lines[nLine] = rtbTemp.Lines[nLine];
+            rtbMain.Rtf = rtbTemp.Rtf;
             rtbMain.SelectionStart = nSelePos;
             rtbMain.SelectionLength = 0;
             rtbMain.SelectionColor = Color.Black;

@@ -48,8 +48,7 @@ namespace LORBEFEN
 
         /// <summary>
         /// The event handlers are attached here, after the editor exists. The player type from
-        /// settings decides which player is shown; only the IMP control forwards its keys to this
-        /// form.
+        /// settings decides which player is shown, and that player forwards its keys to this form.
         /// </summary>
         private void onLoad(object sender, EventArgs e)
         {
@@ -60,12 +59,13 @@ namespace LORBEFEN
             rtbCaption.ContextMenu = ctmCaption;
 
             gCaptionLang = Settings.Default.captionLanguage;
+            gSincAdjust = Convert.ToInt16(Settings.Default.nSincCorrect);
             gCaptionData = Utils.parseCaptionLines(rtbCaption);
             oebPreview.SelectionAlignment = HorizontalAlignment.Center;
 
             setCaptionState("Blank");
 
-            this.oLinedEditor.Click += new EventHandler(oLinedEditor_Click);
+            this.oLinedEditor.MouseClick += new MouseEventHandler(oLinedEditor_Click);
             this.oLinedEditor.KeyDown += new KeyEventHandler(oLinedEditor_KeyDown);
             this.oLinedEditor.TextChanged += new EventHandler(this.oLinedEditor_TextChanged);
             ctmCaption.Popup += new EventHandler(ctmCaption_Popup);
@@ -83,6 +83,7 @@ namespace LORBEFEN
             {
                 oIMPControl.Visible = false;
                 oWMPlayer.Visible = true;
+                oWMPlayer.KeyDownEvent += new AxWMPLib._WMPOCXEvents_KeyDownEventHandler(oMediaPlayer_KeyDownEvent);
             }
 
             initProperties();
@@ -556,7 +557,7 @@ namespace LORBEFEN
                 {
                     Settings.Default["typeClip" + strOrder] = "end";
                 }
-                Settings.Default["ClipText" + strOrder] = rtbCaption.SelectedText;
+                Settings.Default["clipText" + strOrder] = rtbCaption.SelectedText;
                 Settings.Default.Save();
             }
         }
@@ -578,7 +579,7 @@ namespace LORBEFEN
                     rtbCaption.SelectionStart = rtbCaption.GetFirstCharIndexOfCurrentLine() + rtbCaption.Lines[gSelectedLine].Length;
                 }
             }
-            rtbCaption.SelectedText = Settings.Default["ClipText" + strOrder].ToString();
+            rtbCaption.SelectedText = Settings.Default["clipText" + strOrder].ToString();
         }
 
         /// <summary>
@@ -1135,8 +1136,8 @@ namespace LORBEFEN
             {
                 Assembly assem = Assembly.GetExecutingAssembly();
                 string exePath = assem.Location;
-                exePath = exePath.Substring(0, exePath.LastIndexOf("\\"));
-                rtbCaption.SaveFile(exePath + "\\" + gSavedTempFileName, RichTextBoxStreamType.PlainText);
+                exePath = Path.GetDirectoryName(exePath);
+                rtbCaption.SaveFile(Path.Combine(exePath, gSavedTempFileName), RichTextBoxStreamType.PlainText);
             }
 
             // 자막 데이터 파싱
@@ -1571,7 +1572,7 @@ namespace LORBEFEN
                 }
 
                 previewRTF = @"{\rtf1\ansi\deff0{\fonttbl{\f0\fnil\fcharset129 \'b8\'bc\'c0\'ba \'b0\'ed\'b5\'f1;}}" + "\n"
-                    + "{\\colortbl ;" + colorTable + "}\n"
+                    + "{\\colortbl " + colorTable + "}\n"
                     + @"\viewkind4\uc1\pard\qc\cf1\lang1042\b\f0\fs24 "
                     + parsedString.Replace("\n", @"\par" + "\n") + "\n}";
                 oebPreview.Rtf = previewRTF;
@@ -1810,13 +1811,13 @@ namespace LORBEFEN
                 setCaptionState("Saving...");
                 Assembly assem = Assembly.GetExecutingAssembly();
                 string exePath = assem.Location;
-                exePath = exePath.Substring(0, exePath.LastIndexOf("\\"));
-                rtbCaption.SaveFile(exePath + "\\" + gSavedTempFileName, RichTextBoxStreamType.PlainText);
+                exePath = Path.GetDirectoryName(exePath);
+                rtbCaption.SaveFile(Path.Combine(exePath, gSavedTempFileName), RichTextBoxStreamType.PlainText);
 
                 if (!string.IsNullOrEmpty(gCaptionFileName))
                 {
-                    string captionFilePath = gCaptionFileName.Substring(0, gCaptionFileName.LastIndexOf("\\"));
-                    rtbCaption.SaveFile(captionFilePath + "\\" + gTempFileName, RichTextBoxStreamType.PlainText);
+                    string captionFilePath = Path.GetDirectoryName(gCaptionFileName);
+                    rtbCaption.SaveFile(Path.Combine(captionFilePath, gTempFileName), RichTextBoxStreamType.PlainText);
                 }
                 
                 setCaptionState(state);
@@ -1827,6 +1828,7 @@ namespace LORBEFEN
         {
             ConfigForm frmConfig = new ConfigForm();
             frmConfig.ShowDialog();
+            gSincAdjust = Convert.ToInt16(Settings.Default.nSincCorrect);
         }
 
         /// <summary>
@@ -2054,8 +2056,8 @@ namespace LORBEFEN
                 {
                     Assembly assem = Assembly.GetExecutingAssembly();
                     string exePath = assem.Location;
-                    exePath = exePath.Substring(0, exePath.LastIndexOf("\\"));
-                    rtbCaption.LoadFile(exePath + "\\DefaultCaption.ini", RichTextBoxStreamType.PlainText);
+                    exePath = Path.GetDirectoryName(exePath);
+                    rtbCaption.LoadFile(Path.Combine(exePath, "DefaultCaption.ini"), RichTextBoxStreamType.PlainText);
                     gCaptionFileName = "";
                 }
                 else if(result == DialogResult.Cancel)
@@ -2105,15 +2107,15 @@ namespace LORBEFEN
 
         private void oMediaPlayer_KeyDownEvent(Object sender, AxWMPLib._WMPOCXEvents_KeyDownEvent e)
         {
-            if (e.nKeyCode.Equals(Settings.Default.keyWMPlay))
+            if ((Keys)e.nKeyCode == Settings.Default.keyWMPlay)
             {
                 WMPPlayPause();
             }
-            else if (e.nKeyCode.Equals(Settings.Default.keyWMRewind))
+            else if ((Keys)e.nKeyCode == Settings.Default.keyWMRewind)
             {
                 moveToBack();
             }
-            else if (e.nKeyCode.Equals(Settings.Default.keyWMForward))
+            else if ((Keys)e.nKeyCode == Settings.Default.keyWMForward)
             {
                 moveToForward();
             }

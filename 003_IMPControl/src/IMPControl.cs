@@ -260,12 +260,12 @@ namespace IMPControl
             }
 
             // Release and zero DirectShow interfaces
-            Marshal.ReleaseComObject(gGraphBuilder); gGraphBuilder = null;
-            Marshal.ReleaseComObject(gMediaControl); gMediaControl = null;
-            Marshal.ReleaseComObject(gMediaPosition); gMediaPosition = null;
-            Marshal.ReleaseComObject(gMediaAudio); gMediaAudio = null;
-            Marshal.ReleaseComObject(gMediaVideo); gMediaVideo = null;
-            Marshal.ReleaseComObject(gVideoWindow); gVideoWindow = null;
+            if (Marshal.IsComObject(gGraphBuilder)) Marshal.ReleaseComObject(gGraphBuilder); gGraphBuilder = null;
+            if (Marshal.IsComObject(gMediaControl)) Marshal.ReleaseComObject(gMediaControl); gMediaControl = null;
+            if (Marshal.IsComObject(gMediaPosition)) Marshal.ReleaseComObject(gMediaPosition); gMediaPosition = null;
+            if (Marshal.IsComObject(gMediaAudio)) Marshal.ReleaseComObject(gMediaAudio); gMediaAudio = null;
+            if (Marshal.IsComObject(gMediaVideo)) Marshal.ReleaseComObject(gMediaVideo); gMediaVideo = null;
+            if (Marshal.IsComObject(gVideoWindow)) Marshal.ReleaseComObject(gVideoWindow); gVideoWindow = null;
 		}
 
         private void panelMedia_SizeChanged(object sender, EventArgs e)
@@ -485,6 +485,9 @@ namespace IMPControl
 
         private void IMPControl_KeyDown(object sender, KeyEventArgs e)
         {
+            // Key presses on the control are passed to the host through this event.
+            if (PlayerKeyDown != null)
+                PlayerKeyDown(sender, e);
         }
 
         private void trackBarRunTime_KeyDown(object sender, KeyEventArgs e)
@@ -534,11 +537,11 @@ namespace IMPControl
                     // in milliseconds. The milliseconds are zero-padded to one digit more than the
                     // length of the total. With a total of 125.4 s (125400) and a position of 3.2
                     // s, this gives "_0003200.jpg", so the files sort by time.
-                    filename = gCaptureFolder + "\\" + gCaptureFileName.Substring(gCaptureFileName.LastIndexOf("\\") + 1) + "_" + Convert.ToInt32(gCurrMediaPosition * 1000).ToString().PadLeft(Convert.ToInt32(gMediaRunTime * 1000).ToString().Length + 1, '0') + ".jpg";
+                    filename = Path.Combine(gCaptureFolder, Path.GetFileName(gCaptureFileName) + "_" + Convert.ToInt32(gCurrMediaPosition * 1000).ToString().PadLeft(Convert.ToInt32(gMediaRunTime * 1000).ToString().Length + 1, '0') + ".jpg");
                 }
                 else
                 {
-                    filename = gCaptureFolder + "\\" + gFileName.Substring(gFileName.LastIndexOf("\\") + 1) + "_" + Convert.ToInt32(gCurrMediaPosition * 1000).ToString().PadLeft(Convert.ToInt32(gMediaRunTime * 1000).ToString().Length + 1, '0') + ".jpg";
+                    filename = Path.Combine(gCaptureFolder, Path.GetFileName(gFileName) + "_" + Convert.ToInt32(gCurrMediaPosition * 1000).ToString().PadLeft(Convert.ToInt32(gMediaRunTime * 1000).ToString().Length + 1, '0') + ".jpg");
                 }
                 saveToJpg(data, size, gSourceHeight, gSourceWidth, filename);
                 Marshal.FreeCoTaskMem(data);
@@ -573,9 +576,12 @@ namespace IMPControl
             // and steps backwards with a negative stride. For 640 pixels wide the stride is -1920
             // and the start is Source + Size - 1920. This relies on each row being exactly 3 *
             // width bytes.
-            IntPtr pImage = (IntPtr)((int)Source + (Size - 3 * width));
+            IntPtr pImage = (IntPtr)((long)Source + (Size - 3 * width));
             Bitmap bitMap = new Bitmap(width, height, nStride, System.Drawing.Imaging.PixelFormat.Format24bppRgb, pImage);
-            bitMap.Save(filename, System.Drawing.Imaging.ImageFormat.Jpeg);
+            // The copy is saved, since libgdiplus cannot save a bitmap built on a negative stride.
+            Bitmap bitMapCopy = new Bitmap(bitMap);
+            bitMapCopy.Save(filename, System.Drawing.Imaging.ImageFormat.Jpeg);
+            bitMapCopy.Dispose();
             bitMap.Dispose();
         }
 
@@ -884,6 +890,7 @@ namespace IMPControl
             this.Controls.Add(this.tableLayoutPanel1);
             this.Name = "IMPControl";
             this.Size = new System.Drawing.Size(320, 240);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.IMPControl_KeyDown);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel3.ResumeLayout(false);
             this.tableLayoutPanel3.PerformLayout();
