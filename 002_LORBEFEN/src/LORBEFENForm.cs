@@ -890,17 +890,20 @@ namespace LORBEFEN
                         this.rtbCaption.SelectionStart = this.rtbCaption.GetFirstCharIndexFromLine(gSelectedLine);
                         this.rtbCaption.SelectionLength = 0;
                         // The tag came from the line above, so the new tag goes on the original
-                        // line with one RTF paragraph break after it.
-                        insertRtf(rtbCaption, @"<SYNC Start=" + currentSinc + @"><P Class=" + gCaptionLang + ">" + sincCloseTag + @"\par");
+                        // line with one line break after it. The break is typed as text, since an
+                        // RTF \par lands after the whole line under Mono.
+                        insertRtf(rtbCaption, @"<SYNC Start=" + currentSinc + @"><P Class=" + gCaptionLang + ">" + sincCloseTag);
+                        rtbCaption.SelectedText = "\n";
                         otbSincMode.Text = "Next line1";
                     }
                     else
                     {
                         this.rtbCaption.SelectionStart = this.rtbCaption.GetFirstCharIndexFromLine(gSelectedLine);
                         this.rtbCaption.SelectionLength = 0;
-                        // The new tag is inserted above the tagged line, with two paragraph breaks
+                        // The new tag is inserted above the tagged line, with two line breaks
                         // that leave an empty text line between them.
-                        insertRtf(rtbCaption, @"<SYNC Start=" + currentSinc + @"><P Class=" + gCaptionLang + ">" + sincCloseTag + @"\par\par");
+                        insertRtf(rtbCaption, @"<SYNC Start=" + currentSinc + @"><P Class=" + gCaptionLang + ">" + sincCloseTag);
+                        rtbCaption.SelectedText = "\n\n";
                         otbSincMode.Text = "Next line2";
                     }
                     
