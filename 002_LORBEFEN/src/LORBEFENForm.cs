@@ -1854,6 +1854,11 @@ namespace LORBEFEN
                         this.gFindPosition = this.rtbCaption.Find(strFind, 0, search);
                     }
                 }
+                if (this.gFindPosition > -1)
+                {
+                    // Find selects the match on Windows only, so it is selected here as well.
+                    this.rtbCaption.Select(this.gFindPosition, strFind.Length);
+                }
             }
         }
 
