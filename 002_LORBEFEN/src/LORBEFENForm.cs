@@ -316,7 +316,9 @@ namespace LORBEFEN
         void itemDistance_Click(object sender, EventArgs e)
         {
             int sp = rtbCaption.SelectionStart;
-            int ep = sp + rtbCaption.SelectionLength;
+            // The selected text gives the end, since Mono's SelectionLength counts each line
+            // break twice.
+            int ep = sp + rtbCaption.SelectedText.Length;
             int startLine = rtbCaption.GetLineFromCharIndex(sp);
             int endLine = rtbCaption.GetLineFromCharIndex(ep);
             int startSinc = -1;
@@ -623,7 +625,9 @@ namespace LORBEFEN
         private void removeSelectedSincTag()
         {
             int sp = this.rtbCaption.SelectionStart;
-            int ep = sp + this.rtbCaption.SelectionLength;
+            // The selected text gives the end, since Mono's SelectionLength counts each line
+            // break twice.
+            int ep = sp + this.rtbCaption.SelectedText.Length;
             int startLine = this.rtbCaption.GetLineFromCharIndex(sp);
             int endLine = this.rtbCaption.GetLineFromCharIndex(ep);
 
@@ -1757,7 +1761,9 @@ namespace LORBEFEN
         private void toolStripButtonSincAdjust_Click(object sender, System.EventArgs e)
         {
             int sp = rtbCaption.SelectionStart;
-            int ep = sp + rtbCaption.SelectionLength;
+            // The selected text gives the end, since Mono's SelectionLength counts each line
+            // break twice.
+            int ep = sp + rtbCaption.SelectedText.Length;
             int startLine = rtbCaption.GetLineFromCharIndex(sp);
             int endLine = rtbCaption.GetLineFromCharIndex(ep);
             string[] lines = rtbCaption.Lines;
