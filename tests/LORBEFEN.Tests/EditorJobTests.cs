@@ -235,6 +235,28 @@ public class EditorJobTests
     }
 
     [Fact]
+    public void KeysPressedInEitherPlayerReachTheEditor()
+    {
+        UI.Run(() =>
+        {
+            string wav = UI.Wav("keys.wav", 10);
+            LORBEFENForm form = UI.Editor();
+            Player(form).open(wav);
+            UI.Press(Player(form), Keys.F2);
+            Assert.Equal("Running", Player(form).getPlayState());
+            form.Dispose();
+
+            form = UI.Editor(1);
+            AxWMPLib.AxWindowsMediaPlayer wmp = UI.Get<AxWMPLib.AxWindowsMediaPlayer>(form, "oWMPlayer");
+            wmp.URL = wav;
+            UI.Press(wmp, Keys.F2);
+            Assert.Equal(WMPLib.WMPPlayState.wmppsPaused, wmp.playState);
+            UI.Press(wmp, Keys.F4);
+            Assert.InRange(wmp.Ctlcontrols.currentPosition, 5, 5.3);
+        });
+    }
+
+    [Fact]
     public void StampsStartAndEndTagsAtThePlayerTimePlusTheSyncCorrection()
     {
         UI.Run(() =>
