@@ -29,12 +29,10 @@ namespace AxWMPLib
     public class _WMPOCXEvents_KeyDownEvent
     {
         public short nKeyCode;
-        public short nShiftState;
 
-        public _WMPOCXEvents_KeyDownEvent(short nKeyCode, short nShiftState)
+        public _WMPOCXEvents_KeyDownEvent(short nKeyCode)
         {
             this.nKeyCode = nKeyCode;
-            this.nShiftState = nShiftState;
         }
     }
 
@@ -134,7 +132,7 @@ namespace AxWMPLib
             base.OnKeyDown(e);
             if (KeyDownEvent != null)
             {
-                KeyDownEvent(this, new _WMPOCXEvents_KeyDownEvent((short)e.KeyCode, (short)((int)e.Modifiers >> 16)));
+                KeyDownEvent(this, new _WMPOCXEvents_KeyDownEvent((short)e.KeyCode));
             }
         }
     }
