@@ -534,12 +534,12 @@ namespace FenreVo
                 }
             }
 
+            // rtbTemp holds raw RTF as plain text here. Its TextChanged handler loads that text
+            // back into rtbMain as RTF, so the caret is put back after it.
+            rtbTemp.Text = rtbMain.Rtf;
             rtbMain.SelectionStart = nSelePos;
             rtbMain.SelectionLength = 0;
             rtbMain.SelectionColor = Color.Black;
-            // rtbTemp holds raw RTF as plain text here. Its TextChanged handler loads that text
-            // back into rtbMain as RTF.
-            rtbTemp.Text = rtbMain.Rtf;
         }
 
         public void textSyntaxHighlightLine(int nLine)

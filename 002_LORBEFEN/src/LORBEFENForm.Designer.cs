@@ -556,7 +556,7 @@ namespace LORBEFEN
             this.oIMPControl.BackColor = System.Drawing.SystemColors.Control;
             this.oIMPControl.CaptureFileName = "";
             this.oIMPControl.CaptureFolderPath = "";
-            this.oIMPControl.FileName = "i:\\sample.avi";
+            this.oIMPControl.FileName = "";
             this.oIMPControl.Location = new System.Drawing.Point(0, 2);
             this.oIMPControl.Name = "oIMPControl";
             this.oIMPControl.Size = new System.Drawing.Size(294, 162);

@@ -48,7 +48,7 @@ namespace LORBEFEN
 
         /// <summary>
         /// The event handlers are attached here, after the editor exists. The player type from
-        /// settings decides which player is shown, and that player forwards its keys to this form.
+        /// settings decides which player is shown, and both players forward their keys to this form.
         /// </summary>
         private void onLoad(object sender, EventArgs e)
         {
@@ -75,16 +75,17 @@ namespace LORBEFEN
             {
                 oIMPControl.Visible = true;
                 oWMPlayer.Visible = false;
-                oIMPControl.RunTimeKeyDown += new KeyEventHandler(this.oIMPControl_KeyDown);
-                oIMPControl.VolumeKeyDown += new KeyEventHandler(oIMPControl_KeyDown);
-                oIMPControl.PlayerKeyDown += new KeyEventHandler(oIMPControl_KeyDown);
             }
             else
             {
                 oIMPControl.Visible = false;
                 oWMPlayer.Visible = true;
-                oWMPlayer.KeyDownEvent += new AxWMPLib._WMPOCXEvents_KeyDownEventHandler(oMediaPlayer_KeyDownEvent);
             }
+            // Both players hand on their keys, since the timer switches the player live.
+            oIMPControl.RunTimeKeyDown += new KeyEventHandler(this.oIMPControl_KeyDown);
+            oIMPControl.VolumeKeyDown += new KeyEventHandler(oIMPControl_KeyDown);
+            oIMPControl.PlayerKeyDown += new KeyEventHandler(oIMPControl_KeyDown);
+            oWMPlayer.KeyDownEvent += new AxWMPLib._WMPOCXEvents_KeyDownEventHandler(oMediaPlayer_KeyDownEvent);
 
             initProperties();
             setRecentFiles();
@@ -631,42 +632,35 @@ namespace LORBEFEN
             int startLine = this.rtbCaption.GetLineFromCharIndex(sp);
             int endLine = this.rtbCaption.GetLineFromCharIndex(ep);
 
+            List<string> outLines = new List<string>();
             string outString = "";
-            int tagEnd = 0;
             if(startLine != endLine) {
                 for (int i = startLine; i < endLine + 1; i++)
                 {
                     if (Utils.isSincLine(this.rtbCaption.Lines[i]))
                     {
-                        tagEnd = this.rtbCaption.Lines[i].LastIndexOf(">");
-                        if (this.rtbCaption.Lines[i].LastIndexOf(">&nbsp;", StringComparison.CurrentCultureIgnoreCase) > -1)
+                        if (this.rtbCaption.Lines[i].LastIndexOf(">&nbsp;", StringComparison.CurrentCultureIgnoreCase) < 0)
                         {
-                            outString = outString + "";
-                        }
-                        else
-                        {
-                            outString = outString + this.rtbCaption.Lines[i].Substring(tagEnd + 1) + "\n";
+                            outLines.Add(Utils.removeSincTag(this.rtbCaption.Lines[i]));
                         }
                     }
                     else {
-                        outString = outString + this.rtbCaption.Lines[i];
+                        outLines.Add(this.rtbCaption.Lines[i]);
                     }
                 }
-                this.rtbCaption.SelectedText = outString;
+                this.rtbCaption.SelectedText = String.Join("\n", outLines);
             }
             else {
                 if (Utils.isSincLine(this.rtbCaption.Lines[gSelectedLine]))
                 {
-                    tagEnd = this.rtbCaption.Lines[gSelectedLine].LastIndexOf(">");
+                    outString = Utils.removeSincTag(this.rtbCaption.Lines[gSelectedLine]);
                     if (this.rtbCaption.Lines[gSelectedLine].LastIndexOf(">&nbsp;", StringComparison.CurrentCultureIgnoreCase) > -1)
                     {
-                        // Setting tagEnd to the last index makes Substring(tagEnd + 1) return an
-                        // empty string.
-                        tagEnd = this.rtbCaption.Lines[gSelectedLine].Length - 1;
+                        outString = "";
                     }
                     this.rtbCaption.SelectionStart = this.rtbCaption.GetFirstCharIndexFromLine(gSelectedLine);
                     this.rtbCaption.SelectionLength = this.rtbCaption.Lines[gSelectedLine].Length;
-                    this.rtbCaption.SelectedText = this.rtbCaption.Lines[gSelectedLine].Substring(tagEnd + 1);
+                    this.rtbCaption.SelectedText = outString;
                 }
             }
         }
@@ -1268,11 +1262,13 @@ namespace LORBEFEN
 
         private void toolStripButtonSincAdd_Click(object sender, System.EventArgs e)
         {
+            setSelectedLineNo();
             this.makeSincTag(sender, e, "StartSinc");
         }
 
         private void toolStripButtonAddCloseTag_Click(object sender, System.EventArgs e)
         {
+            setSelectedLineNo();
             this.makeSincTag(sender, e, "EndSinc");
         }
 
@@ -1722,7 +1718,7 @@ namespace LORBEFEN
                 // instead of at row 0, so each timer tick stays short.
                 if (gPreviewTime != 0 && gPreviewTime < nSinc)
                 {
-                    gapA = gPreviewIndex - 2;
+                    gapA = Math.Max(gPreviewIndex - 2, 0);
                 }
 
                 for (int i = gapA; i < gCaptionData.GetLength(0); i++)
@@ -1732,7 +1728,7 @@ namespace LORBEFEN
                         sincB = Convert.ToInt32(gCaptionData[i, 1]);
                         if (nSinc <= sincB)
                         {
-                            for (int j = i; j > 0; j--)
+                            for (int j = i; j >= 0; j--)
                             {
                                 if (!"0".Equals(gCaptionData[j, 0]))
                                 {
@@ -1816,7 +1812,7 @@ namespace LORBEFEN
             // 수정되었을때만 Backup 실행
             if (rtbCaption.Modified == true)
             {
-                string state = toolStripStatusLabelCaptionState.Text;
+                string state = toolStripStatusLabelCaptionState.Text.Replace("Caption : ", "");
                 setCaptionState("Saving...");
                 Assembly assem = Assembly.GetExecutingAssembly();
                 string exePath = assem.Location;
@@ -2242,6 +2238,7 @@ namespace LORBEFEN
         {
             string[,] arrSubRip = null;
             int indexSubRip = 1;
+            int cueNumber = 1;
             string resultTempSubRip = "";
             string start, end;
            
@@ -2278,7 +2275,8 @@ namespace LORBEFEN
                         end = Utils.getSrtFormatTime(arrSubRip[i+1, 1]);
                         if (!string.IsNullOrEmpty(end))
                         {
-                            resultTempSubRip = resultTempSubRip + i + "\r\n";
+                            resultTempSubRip = resultTempSubRip + cueNumber + "\r\n";
+                            cueNumber++;
                             resultTempSubRip = resultTempSubRip + start + " --> " + end + "\r\n";
                             resultTempSubRip = resultTempSubRip
                                 + arrSubRip[i, 2].Replace("<BR>", "\r\n").Replace("<br>", "\r\n").Replace("<Br>", "\r\n").Replace("<bR>", "\r\n")

@@ -16,7 +16,9 @@ namespace LORBEFEN
         /// <summary>
         /// Gives one row per editor line. Column 0 is "1" for a SYNC line and "0" for others,
         /// column 1 the tag's time, and column 2 the caption text: what follows the tags, then the
-        /// following lines up to the next SYNC line or the &lt;/BODY&gt; line, joined as they are.
+        /// following lines up to the next SYNC line or the &lt;/BODY&gt; line. A line break reads as
+        /// a space, so the lines are joined with one, except next to an empty part or after a
+        /// &lt;br&gt;.
         /// </summary>
         public static string[,] parseCaptionLines(RichTextBox rtbObj)
         {
@@ -34,7 +36,8 @@ namespace LORBEFEN
                     result[i, 2] = removeSincTag(lines[i]);
                     for (int j = i + 1; j < lines.Length && !isSincLine(lines[j]) && lines[j].IndexOf("</body", StringComparison.CurrentCultureIgnoreCase) < 0; j++)
                     {
-                        result[i, 2] += lines[j];
+                        bool joined = result[i, 2].Length == 0 || lines[j].Length == 0 || result[i, 2].EndsWith("<br>", StringComparison.OrdinalIgnoreCase);
+                        result[i, 2] += (joined ? "" : " ") + lines[j];
                     }
                 }
             }

@@ -77,6 +77,7 @@ public class EditorJobTests
             Assert.Equal(File.ReadAllText(ProgramFile("DefaultCaption.ini")).TrimEnd('\n'), box.Text.TrimEnd('\n'));
             Assert.Contains(".KRCC", box.Text);
             Assert.Equal("Caption : New", State(form));
+            Assert.Equal("LORBEFEN :  / ", form.Text);
 
             UI.Answer(UI.Reply(DialogResult.No), UI.Reply(DialogResult.No));
             UI.Perform(form, "toolStripButtonNewCaption");
@@ -149,7 +150,9 @@ public class EditorJobTests
             Assert.False(File.Exists(copy));
 
             box.Modified = true;
+            string state = State(form);
             UI.Call(form, "oTimerMin_Tick", form, EventArgs.Empty);
+            Assert.Equal(state, State(form));
             Assert.Equal("draft", File.ReadAllText(copy));
             Assert.Equal("draft", File.ReadAllText(beside));
         });
@@ -241,14 +244,15 @@ public class EditorJobTests
         {
             string wav = UI.Wav("keys.wav", 10);
             LORBEFENForm form = UI.Editor();
-            Player(form).open(wav);
+            UI.Answer(UI.Pick(wav));
+            UI.Perform(form, "openMediaFileToolStripMenuItem");
             UI.Press(Player(form), Keys.F2);
             Assert.Equal("Running", Player(form).getPlayState());
-            form.Dispose();
 
-            form = UI.Editor(1);
+            Settings.Default.settingPlayerType = 1;
+            UI.Call(form, "oTimer_Tick", form, EventArgs.Empty);
             AxWMPLib.AxWindowsMediaPlayer wmp = UI.Get<AxWMPLib.AxWindowsMediaPlayer>(form, "oWMPlayer");
-            wmp.URL = wav;
+            Assert.Equal(wav, wmp.URL);
             UI.Press(wmp, Keys.F2);
             Assert.Equal(WMPLib.WMPPlayState.wmppsPaused, wmp.playState);
             UI.Press(wmp, Keys.F4);
@@ -318,10 +322,10 @@ public class EditorJobTests
         {
             LORBEFENForm form = UI.Editor();
             RichTextBox box = UI.Box(form);
-            box.Text = "<SYNC Start=1000><P Class=KRCC>Hello\nWorld";
+            box.Text = "<SYNC Start=1000><P Class=KRCC>Hello<br>\nWorld";
             UI.Caret(box, 0);
             UI.Press(box, Keys.F8);
-            Assert.Equal("Hello\nWorld", box.Text);
+            Assert.Equal("Hello<br>\nWorld", box.Text);
         });
     }
 
@@ -366,11 +370,12 @@ public class EditorJobTests
         UI.Run(() =>
         {
             LORBEFENForm form = UI.Editor();
-            UI.Box(form).Text = UI.Caption;
+            UI.Box(form).Text = UI.Caption.Replace("</BODY>", "<SYNC Start=4000><P Class=KRCC>&nbsp;\n</BODY>");
             string path = UI.Temp("export.srt");
             UI.Answer(UI.Pick(path), UI.Reply(DialogResult.OK));
             UI.Perform(form, "exportSrtToolStripMenuItem");
-            Assert.Equal("1\r\n00:00:01,000 --> 00:00:02,500\r\n<font color=red>Red</font> text\r\nWorld\r\n\r\n" + Environment.NewLine, File.ReadAllText(path));
+            Assert.Equal("1\r\n00:00:01,000 --> 00:00:02,500\r\n<font color=red>Red</font> text\r\nWorld\r\n\r\n"
+                + "2\r\n00:00:03,000 --> 00:00:04,000\r\nLast\r\n\r\n" + Environment.NewLine, File.ReadAllText(path));
             Assert.Equal(path + " exported.", UI.Shown[1]);
         });
     }

@@ -23,6 +23,9 @@ public class EditorRuleTests
             Assert.Equal(new[] { "1", "1000", "<font color=red>Red</font> text<br>World" }, new[] { rows[2, 0], rows[2, 1], rows[2, 2] });
             Assert.Equal("&nbsp;", rows[4, 2]);
             Assert.Equal("Last", rows[5, 2]);
+
+            box.Text = "<SYNC Start=1><P Class=KRCC>\nHello\nworld";
+            Assert.Equal("Hello world", Utils.parseCaptionLines(box)[0, 2]);
         });
     }
 
@@ -105,13 +108,13 @@ public class EditorRuleTests
         {
             LORBEFENForm form = UI.Editor();
             RichTextBox box = UI.Box(form);
-            box.Text = "<SYNC Start=1000><P Class=KRCC>Hello\n<SYNC Start=2500><P Class=KRCC>&nbsp;\nWorld\nnext";
-            box.Select(0, box.GetFirstCharIndexFromLine(3) - 1);
+            box.Text = "<SYNC Start=1000><P Class=KRCC>Hello<br>\n<SYNC Start=2500><P Class=KRCC>&nbsp;\nWorld\n<SYNC Start=3000><P Class=KRCC><b>B</b> c\nnext";
+            box.Select(0, box.GetFirstCharIndexFromLine(4) - 1);
             ContextMenu menu = UI.Get<ContextMenu>(form, "ctmCaption");
             UI.Call(menu, "OnPopup", EventArgs.Empty);
             Assert.Equal("removeTag", menu.MenuItems[1].Tag);
             menu.MenuItems[1].PerformClick();
-            Assert.Equal("Hello\nWorld\nnext", box.Text);
+            Assert.Equal("Hello<br>\nWorld\n<b>B</b> c\nnext", box.Text);
 
             box.Text = "<SYNC Start=2500><P Class=KRCC>&nbsp;\nnext";
             UI.Caret(box, 0);
@@ -121,7 +124,7 @@ public class EditorRuleTests
     }
 
     [Fact]
-    public void PreviewTextIsEmptyBeforeTheFirstCueAndAfterTheLastTag()
+    public void PreviewTextIsEmptyOutsideCuesAndFindsACueOnTheFirstLine()
     {
         UI.Run(() =>
         {
@@ -133,6 +136,11 @@ public class EditorRuleTests
             Assert.Equal("<font color=red>Red</font> text<br>World", UI.Call(form, "getSincText", 1500));
             Assert.Equal("&nbsp;", UI.Call(form, "getSincText", 2700));
             Assert.Equal("", UI.Call(form, "getSincText", 3500));
+
+            box.Text = "<SYNC Start=0><P Class=KRCC>First\n<SYNC Start=2000><P Class=KRCC>&nbsp;";
+            UI.Set(form, "gCaptionData", Utils.parseCaptionLines(box));
+            Assert.Equal("First", UI.Call(form, "getSincText", 500));
+            Assert.Equal("First", UI.Call(form, "getSincText", 600));
         });
     }
 

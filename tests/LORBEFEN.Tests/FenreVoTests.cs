@@ -117,9 +117,10 @@ public class FenreVoTests
             main.Select(6, 1);
             Assert.NotEqual(Color.FromArgb(0, 0, 205), main.SelectionColor);
 
-            main.Text = "x <i> y";
-            main.SelectionStart = main.TextLength;
+            main.Text = "x <i> y\nmore";
+            main.SelectionStart = 7;
             box.textLineSyntaxHighlight(0);
+            Assert.Equal(7, main.SelectionStart);
             main.Select(3, 1);
             Assert.Equal(Color.MediumBlue.ToArgb(), main.SelectionColor.ToArgb());
 

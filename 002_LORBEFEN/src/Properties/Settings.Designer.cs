@@ -207,7 +207,7 @@ namespace LORBEFEN.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("F/R gap (ms)")]
+        [global::System.Configuration.DefaultSettingValueAttribute("F/R gap")]
         public string textFRTime {
             get {
                 return ((string)(this["textFRTime"]));
