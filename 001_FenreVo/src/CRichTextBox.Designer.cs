@@ -65,6 +65,7 @@ namespace FenreVo
             this.cbLineNo.TabIndex = 1;
             this.cbLineNo.Text = "LineNo";
             this.cbLineNo.UseVisualStyleBackColor = true;
+            this.cbLineNo.CheckedChanged += new System.EventHandler(this.cbLineNo_CheckedChanged);
             // 
             // rtbTemp
             // 

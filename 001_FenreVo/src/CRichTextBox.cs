@@ -46,6 +46,10 @@ namespace FenreVo
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            // Mono repaints the control more often than Windows, which clears the margin, so the
+            // numbers are drawn again even where drawLineNo would skip them.
+            drawedLastLineNoYPos = -1;
+            drawLineNo("OnPaint");
         }
         public void redrawLineNo()
         {
@@ -68,7 +72,7 @@ namespace FenreVo
             }
         }
         /// <summary>
-        /// Paints line numbers straight onto the control surface beside rtbMain, outside OnPaint.
+        /// Paints line numbers straight onto the control surface beside rtbMain, with CreateGraphics.
         /// The strCaller argument is not read here. When the setting is off, the surface is only
         /// cleared.
         /// </summary>
@@ -99,8 +103,6 @@ namespace FenreVo
 
                 sFormat.Alignment = StringAlignment.Far;
 
-                //Cleared
-                g.FillRectangle(new SolidBrush(BackColor), ClientRectangle);
                 //Get Linenums
                 strLines = getLineNums(rtbMain);
                 if (strLines != null)
@@ -179,6 +181,8 @@ namespace FenreVo
 
                 if (drawFlag)
                 {
+                    //Cleared
+                    g.FillRectangle(new SolidBrush(BackColor), ClientRectangle);
                     int lineIndex = 0;
                     for (int i = 1; i < strLines.GetLength(0) + 1; i++)
                     {
@@ -660,6 +664,12 @@ namespace FenreVo
                 clickedYPos = e.Y;
                 drawLineNo("CRichTextBox_MouseDoubleClick");
             }
+        }
+
+        private void cbLineNo_CheckedChanged(object sender, EventArgs e)
+        {
+            // The bound setting has changed, and the repaint draws or clears the margin.
+            Invalidate();
         }
 
         private void rtbTemp_TextChanged(object sender, EventArgs e)

@@ -44,6 +44,14 @@ namespace LORBEFEN
         {
             InitializeComponent();
             rtbCaption = this.oLinedEditor.editor;
+            // Mono sizes a tool strip text box by its text, so they keep the designer's 100 px, and
+            // it keeps the overflow places that the strips' last items had before the first layout.
+            foreach (ToolStripTextBox box in new ToolStripTextBox[] { toolStripTextBoxFind, toolStripTextBoxReplace, toolStripTextBoxSincAdjust })
+            {
+                box.TextBox.MinimumSize = new Size(100, 0);
+            }
+            toolStripBasic.PerformLayout();
+            toolStripFile.PerformLayout();
         }
 
         /// <summary>
@@ -485,7 +493,8 @@ namespace LORBEFEN
                 {
                     // Ctrl+Enter appends a literal <BR> at the end of the caret line instead of
                     // breaking the line.
-                    rtbCaption.SelectionStart = rtbCaption.GetFirstCharIndexOfCurrentLine() + rtbCaption.Lines[gSelectedLine].Length;
+                    // Select, since Mono's SelectionStart re-applies the last SelectionLength.
+                    rtbCaption.Select(rtbCaption.GetFirstCharIndexOfCurrentLine() + rtbCaption.Lines[gSelectedLine].Length, 0);
                     rtbCaption.SelectedText = @"<BR>";
                     e.SuppressKeyPress = true;
                     
@@ -575,11 +584,12 @@ namespace LORBEFEN
             {
                 if ("front".Equals(Settings.Default["typeClip" + strOrder]))
                 {
-                    rtbCaption.SelectionStart = rtbCaption.GetFirstCharIndexOfCurrentLine();
+                    // Select, since Mono's SelectionStart re-applies the last SelectionLength.
+                    rtbCaption.Select(rtbCaption.GetFirstCharIndexOfCurrentLine(), 0);
                 }
                 else if ("end".Equals(Settings.Default["typeClip" + strOrder]))
                 {
-                    rtbCaption.SelectionStart = rtbCaption.GetFirstCharIndexOfCurrentLine() + rtbCaption.Lines[gSelectedLine].Length;
+                    rtbCaption.Select(rtbCaption.GetFirstCharIndexOfCurrentLine() + rtbCaption.Lines[gSelectedLine].Length, 0);
                 }
             }
             rtbCaption.SelectedText = Settings.Default["clipText" + strOrder].ToString();
@@ -677,7 +687,8 @@ namespace LORBEFEN
                 if (Utils.isSincLine(this.rtbCaption.Lines[i]))
                 {
                     moved = true;
-                    this.rtbCaption.SelectionStart = this.rtbCaption.GetFirstCharIndexFromLine(i);
+                    // Select, since Mono's SelectionStart re-applies the last SelectionLength.
+                    this.rtbCaption.Select(this.rtbCaption.GetFirstCharIndexFromLine(i), 0);
                 }
             }
         }
@@ -910,7 +921,8 @@ namespace LORBEFEN
                 {
                     // The line has no tag, so the tag is put at the start of the line and the
                     // existing text follows it.
-                    rtbCaption.SelectionStart = rtbCaption.GetFirstCharIndexOfCurrentLine();
+                    // Select, since Mono's SelectionStart re-applies the last SelectionLength.
+                    rtbCaption.Select(rtbCaption.GetFirstCharIndexOfCurrentLine(), 0);
                     insertRtf(rtbCaption, @"<SYNC Start=" + currentSinc + @"><P Class=" + gCaptionLang + ">");
                     if (strMode.Equals("StartSinc"))
                     {
@@ -926,7 +938,7 @@ namespace LORBEFEN
                 if (rtbCaption.Lines.Length > gSelectedLine + 2)
                 {
                     int nextPos = getNextCaretPos(rtbCaption.Lines, gSelectedLine, strMode);
-                    rtbCaption.SelectionStart = rtbCaption.GetFirstCharIndexFromLine(nextPos);
+                    rtbCaption.Select(rtbCaption.GetFirstCharIndexFromLine(nextPos), 0);
                 }
                 else
                 {
@@ -1034,8 +1046,9 @@ namespace LORBEFEN
                     baseRTF = colorize(baseRTF);
                     rtbObj.Rtf = baseRTF;
 
-                    rtbObj.SelectionStart = firstCharOfTopLine;
-                    rtbObj.SelectionStart = selectionStart;
+                    // Select, since Mono's SelectionStart re-applies the last SelectionLength.
+                    rtbObj.Select(firstCharOfTopLine, 0);
+                    rtbObj.Select(selectionStart, 0);
                 }
             }
             catch (Exception rtfe)
@@ -1105,11 +1118,11 @@ namespace LORBEFEN
                     this.gCaptionData = Utils.parseCaptionLines(this.rtbCaption);
                     // 캡처 파일 경로
                     oIMPControl.CaptureFileName = gCaptionFileName;
-                    // 자막 상태변경: Saved -> "";
-                    this.setCaptionState("");
                     // 자막 데이터 색 표시
                     this.colorizeBase(this.rtbCaption);
                     rtbCaption.Modified = false;
+                    // 자막 상태변경: Saved -> ""; set after the flag, which Mono keeps through LoadFile.
+                    this.setCaptionState("");
                 }
             }
             catch (Exception ex)
@@ -1834,6 +1847,9 @@ namespace LORBEFEN
             ConfigForm frmConfig = new ConfigForm();
             frmConfig.ShowDialog();
             gSincAdjust = Convert.ToInt16(Settings.Default.nSincCorrect);
+            // Mono's bindings don't refresh the quick settings, and its close validates them back.
+            otbFRGap.Text = Settings.Default.nFRTime;
+            otbSincCorrect.Text = Settings.Default.nSincCorrect;
         }
 
         /// <summary>
@@ -1926,7 +1942,8 @@ namespace LORBEFEN
                     rtbCaption.SelectionStart = 0;
                     rtbCaption.SelectionLength = rtbCaption.TextLength;
                     this.rtbCaption.SelectedText = this.rtbCaption.SelectedText.Replace(toolStripTextBoxFind.Text, toolStripTextBoxReplace.Text);
-                    rtbCaption.SelectionStart = this.gFindPosition + 1;
+                    // Select, since Mono's SelectionStart re-applies the last SelectionLength.
+                    rtbCaption.Select(this.gFindPosition + 1, 0);
                 }
             }
         }
@@ -2088,6 +2105,8 @@ namespace LORBEFEN
                 setCaptionState("New");
                 // 자막 데이터 색 표시
                 this.colorizeBase(this.rtbCaption);
+                // Mono keeps the flag when the text is replaced.
+                rtbCaption.Modified = false;
             }
             catch (Exception ex)
             {
@@ -2214,7 +2233,8 @@ namespace LORBEFEN
                         {
                             isErr++;
                             MessageBox.Show(Properties.Settings.Default.textSincCheckFound);
-                            rtbCaption.SelectionStart = rtbCaption.GetFirstCharIndexFromLine(i);
+                            // Select, since Mono's SelectionStart re-applies the last SelectionLength.
+                            rtbCaption.Select(rtbCaption.GetFirstCharIndexFromLine(i), 0);
                             break;
                         }
                         prevSinc = currSinc;
@@ -2359,7 +2379,8 @@ namespace LORBEFEN
                 // Word is closed without saving, so the temporary document is discarded.
                 wdApp.Quit(ref saveChanges, ref miss, ref miss);
 
-                rtbCaption.SelectionStart = currentSelection;
+                // Select, since Mono's SelectionStart re-applies the last SelectionLength.
+                rtbCaption.Select(currentSelection, 0);
             }
             catch (Exception ew)
             {

@@ -54,6 +54,19 @@ public class EditorJobTests
             Assert.True(UI.Get<CRichTextBox>(form, "oLinedEditor").Visible);
             Assert.True(Player(form).Visible);
             Assert.Equal("Caption : Blank", State(form));
+            ToolStripPanel top = UI.Get<ToolStripContainer>(form, "toolStripContainerMain").TopToolStripPanel;
+            Assert.Equal(4, top.Controls.Count);
+            foreach (ToolStrip strip in top.Controls)
+            {
+                Assert.True(strip.Bottom <= top.Height, strip.Name);
+                int right = 0;
+                foreach (ToolStripItem item in strip.Items)
+                {
+                    Assert.True(item.Bounds.X >= right && item.Bounds.Right <= strip.Width, item.Name);
+                    Assert.True(item is ToolStripTextBox ? item.Width == 100 : item.Width > 0, item.Name);
+                    right = item.Bounds.Right;
+                }
+            }
             form.Dispose();
 
             form = UI.Editor(1);
@@ -79,9 +92,10 @@ public class EditorJobTests
             Assert.Equal("Caption : New", State(form));
             Assert.Equal("LORBEFEN :  / ", form.Text);
 
-            UI.Answer(UI.Reply(DialogResult.No), UI.Reply(DialogResult.No));
+            UI.Answer(UI.Reply(DialogResult.No));
             UI.Perform(form, "toolStripButtonNewCaption");
             Assert.Equal("", box.Text);
+            Assert.Equal(3, UI.Shown.Count);
         });
     }
 
@@ -94,9 +108,12 @@ public class EditorJobTests
             RichTextBox box = UI.Box(form);
             string path = UI.Temp("open.smi");
             File.WriteAllText(path, UI.Caption);
-            UI.Answer(UI.Pick(path));
+            box.Text = "edited";
+            box.Modified = true;
+            UI.Answer(UI.Reply(DialogResult.No), UI.Pick(path));
             UI.Press(box, Keys.Control | Keys.O);
             Assert.Equal(UI.Caption, box.Text.TrimEnd('\n'));
+            Assert.Equal("Caption : -", State(form));
             Assert.Equal("LORBEFEN :  / open.smi", form.Text);
             Assert.Equal("<font color=red>Red</font> text<br>World", UI.Get<string[,]>(form, "gCaptionData")[2, 2]);
             box.Select(box.Text.IndexOf("<SYNC"), 1);
@@ -270,16 +287,19 @@ public class EditorJobTests
             RichTextBox box = UI.Box(form);
             Player(form).open(UI.Wav("stamp.wav", 10));
             Player(form).setMediaPosition(3);
-            box.Text = "Hello\nWorld\n\n\n";
+            box.Text = "Hello\nWorld\n\n\n\n";
             UI.Caret(box, 0);
             UI.Press(box, Keys.F5);
             Assert.Equal(new[] { "<SYNC Start=2900><P Class=KRCC>", "Hello", "World" }, new[] { box.Lines[0], box.Lines[1], box.Lines[2] });
             Assert.Equal(2, box.GetLineFromCharIndex(box.SelectionStart));
+            UI.Caret(box, 0);
+            UI.Press(box, Keys.F5);
+            UI.Press(box, Keys.F5);
+            Assert.Equal(new[] { "<SYNC Start=2900><P Class=KRCC>", "Hello", "<SYNC Start=2900><P Class=KRCC>", "World" }, new[] { box.Lines[0], box.Lines[1], box.Lines[2], box.Lines[3] });
 
-            UI.Caret(box, 3);
-            UI.Call(UI.Get<CRichTextBox>(form, "oLinedEditor").editor, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            UI.Caret(box, 5);
             UI.Perform(form, "toolStripButtonAddCloseTag");
-            Assert.Equal("<SYNC Start=2900><P Class=KRCC>&nbsp;", box.Lines[3]);
+            Assert.Equal("<SYNC Start=2900><P Class=KRCC>&nbsp;", box.Lines[5]);
         });
     }
 
@@ -294,6 +314,9 @@ public class EditorJobTests
             UI.Caret(box, 2);
             UI.Press(box, Keys.F12);
             Assert.Equal("<SYNC Start=1100><P Class=KRCC><font color=red>Red</font> text<br>", box.Lines[2]);
+            UI.Press(box, Keys.Control | Keys.Down);
+            Assert.Equal(0, box.SelectionLength);
+            UI.Caret(box, 2);
             UI.Perform(form, "toolStripButtonMinusSinc");
             UI.Perform(form, "toolStripButtonMinusSinc");
             Assert.Equal("<SYNC Start=900><P Class=KRCC><font color=red>Red</font> text<br>", box.Lines[2]);
@@ -585,6 +608,9 @@ public class EditorJobTests
             Assert.Equal(1, Settings.Default.settingPlayerType);
             UI.Call(form, "oTimer_Tick", form, EventArgs.Empty);
             Assert.True(UI.Get<AxWMPLib.AxWindowsMediaPlayer>(form, "oWMPlayer").Visible);
+            form.Close();
+            Assert.Equal("3000", Settings.Default.nFRTime);
+            Assert.Equal("-250", Settings.Default.nSincCorrect);
         });
     }
 

@@ -56,13 +56,12 @@ public class FenreVoTests
             CRichTextBox box = Host();
             box.editor.Text = "one\ntwo\nthree\nfour";
             Assert.True(InkInMargin(box) > 0, "numbers");
+            box.Invalidate();
+            Assert.True(InkInMargin(box) > 0, "numbers after a repaint");
             UI.Get<CheckBox>(box, "cbLineNo").Checked = false;
             Assert.False(box.LineNoFlag);
-            box.redrawLineNo();
             Assert.Equal(0, InkInMargin(box));
-            box.LineNoFlag = true;
-            Application.DoEvents();
-            box.editor.AppendText("\nfive");
+            UI.Get<CheckBox>(box, "cbLineNo").Checked = true;
             Assert.True(InkInMargin(box) > 0, "numbers again");
             box.LineNoFlag = false;
             box.redrawLineNo();

@@ -1251,7 +1251,7 @@ namespace LORBEFEN.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("692, 471")]
+        [global::System.Configuration.DefaultSettingValueAttribute("692, 496")]
         public global::System.Drawing.Size settingClientSizeLORBEFEN {
             get {
                 return ((global::System.Drawing.Size)(this["settingClientSizeLORBEFEN"]));
