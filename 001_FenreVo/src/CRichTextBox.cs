@@ -482,8 +482,18 @@ namespace FenreVo
         private void rtbSync()
         {
             int nSelePos = rtbMain.SelectionStart;
-            rtbTemp.Rtf = rtbMain.Rtf;
+            rtbTemp.Rtf = getRtf(rtbMain);
             rtbTemp.SelectionStart = nSelePos;
+        }
+
+        /// <summary>
+        /// Returns the box's RTF without its last \par. Mono's Rtf has one \par more than the text
+        /// has line breaks, so loading it back as it is would add an empty line at the end.
+        /// </summary>
+        private static string getRtf(RichTextBox rtbObj)
+        {
+            string strRtf = rtbObj.Rtf;
+            return strRtf.Remove(strRtf.LastIndexOf("\\par"), 4);
         }
 
         public void textSyntaxHighlight(RichTextBox rtbObj)
@@ -493,7 +503,7 @@ namespace FenreVo
             string strRtf = "";
             if (rtbObj != null && rtbObj.TextLength > 0)
             {
-                strRtf = rtbObj.Rtf;
+                strRtf = getRtf(rtbObj);
             }
 
             // Appends a blue entry to the colour table, or creates a colour table after the first
@@ -540,7 +550,7 @@ namespace FenreVo
 
             // rtbTemp holds raw RTF as plain text here. Its TextChanged handler loads that text
             // back into rtbMain as RTF, so the caret is put back after it.
-            rtbTemp.Text = rtbMain.Rtf;
+            rtbTemp.Text = getRtf(rtbMain);
             rtbMain.SelectionStart = nSelePos;
             rtbMain.SelectionLength = 0;
             rtbMain.SelectionColor = Color.Black;
@@ -564,7 +574,7 @@ namespace FenreVo
                 }
             }
 
-            rtbMain.Rtf = rtbTemp.Rtf;
+            rtbMain.Rtf = getRtf(rtbTemp);
             rtbMain.SelectionStart = nSelePos;
             rtbMain.SelectionLength = 0;
             rtbMain.SelectionColor = Color.Black;

@@ -110,7 +110,7 @@ public class FenreVoTests
             RichTextBox main = box.editor;
             main.Text = "a <b> c";
             box.textSyntaxHighlight(main);
-            Assert.Equal("a <b> c", main.Text.TrimEnd('\n'));
+            Assert.Equal("a <b> c", main.Text);
             main.Select(2, 1);
             Assert.Equal(Color.FromArgb(0, 0, 205), main.SelectionColor);
             main.Select(6, 1);
@@ -119,13 +119,14 @@ public class FenreVoTests
             main.Text = "x <i> y\nmore";
             main.SelectionStart = 7;
             box.textLineSyntaxHighlight(0);
+            Assert.Equal("x <i> y\nmore", main.Text);
             Assert.Equal(7, main.SelectionStart);
             main.Select(3, 1);
             Assert.Equal(Color.MediumBlue.ToArgb(), main.SelectionColor.ToArgb());
 
             main.Text = "one\n<p> two";
             box.textSyntaxHighlightLine(1);
-            Assert.Equal("one\n<p> two", main.Text.TrimEnd('\n'));
+            Assert.Equal("one\n<p> two", main.Text);
             main.Select(4, 1);
             Assert.Equal(Color.MediumBlue.ToArgb(), main.SelectionColor.ToArgb());
         });
