@@ -1006,9 +1006,13 @@ namespace LORBEFEN
         /// </summary>
         private void insertRtf(RichTextBox rtbObj, string strContent)
         {
+            int nSelePos = rtbObj.SelectionStart;
             rtbObj.SelectedRtf = @"{\rtf1\ansi\deff0{\fonttbl{\f0\fnil\fcharset129 \'b1\'bc\'b8\'b2;}{\f1\froman\fprq1\fcharset128 MS PGothic;}}" + 
                                 "{\\colortbl ;\\red80\\green0\\blue80;\\red0\\green0\\blue205;\\red205\\green0\\blue0;}" + @"\viewkind4\uc1\pard\li45\lang1042\f0\fs18 " + 
                                 colorize(strContent) + "}";
+            // The caret goes after the inserted text, since Mono leaves it one character short
+            // after an insert at the end of the text.
+            rtbObj.Select(nSelePos + strContent.Length, 0);
         }
 
         /// <summary>
@@ -1026,23 +1030,27 @@ namespace LORBEFEN
                 if (rtbObj != null && rtbObj.TextLength > 0)
                 {
                     baseRTF = rtbObj.Rtf;
+                    // Mono's Rtf has one \par more than the text has line breaks, so the last is dropped.
+                    baseRTF = baseRTF.Remove(baseRTF.LastIndexOf("\\par"), 4);
                     selectionStart = rtbObj.SelectionStart;
                     firstCharOfTopLine = rtbObj.GetCharIndexFromPosition(new Point(0, 0));
-                    // The fixed three-color table is inserted after the first closing brace,
-                    // either of an existing color table or of the font table. This keeps \cf1 to
-                    // \cf3 matched to the colors that colorize writes.
+                    // The fixed three-color table takes the place of an existing color table, or
+                    // else goes after the font table. This keeps \cf1 to \cf3 matched to the
+                    // colors that colorize writes.
                     if (baseRTF.IndexOf("{\\colortbl") > -1)
                     {
                         int startPos = baseRTF.IndexOf("{\\colortbl");
                         int endPos = baseRTF.IndexOf("}", startPos);
-                        baseRTF.Remove(startPos, endPos - startPos);
-                        baseRTF = baseRTF.Insert(endPos, "\n{\\colortbl ;\\red80\\green0\\blue80;\\red0\\green0\\blue205;\\red205\\green0\\blue0;}");
+                        baseRTF = baseRTF.Remove(startPos, endPos - startPos + 1);
+                        baseRTF = baseRTF.Insert(startPos, "\n{\\colortbl ;\\red80\\green0\\blue80;\\red0\\green0\\blue205;\\red205\\green0\\blue0;}");
                     }
                     else
                     {
                         int startPos = baseRTF.IndexOf("}}");
                         baseRTF = baseRTF.Insert(startPos + 2, "\n{\\colortbl ;\\red80\\green0\\blue80;\\red0\\green0\\blue205;\\red205\\green0\\blue0;}");
                     }
+                    // Colour codes of an earlier colouring are dropped, so colorize sees bare tags.
+                    baseRTF = Regex.Replace(baseRTF, @"\\cf\d+ ?", "");
                     baseRTF = colorize(baseRTF);
                     rtbObj.Rtf = baseRTF;
 
@@ -2269,6 +2277,7 @@ namespace LORBEFEN
                 if (rtbCaption.Lines.GetLength(0) < 1)
                 {
                     MessageBox.Show(Properties.Settings.Default.textEmpty);
+                    this.toolStripProgressBar1.Visible = false;
                     return;
                 }
                 gCaptionData = Utils.parseCaptionLines(this.rtbCaption);

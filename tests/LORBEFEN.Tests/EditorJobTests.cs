@@ -112,7 +112,7 @@ public class EditorJobTests
             box.Modified = true;
             UI.Answer(UI.Reply(DialogResult.No), UI.Pick(path));
             UI.Press(box, Keys.Control | Keys.O);
-            Assert.Equal(UI.Caption, box.Text.TrimEnd('\n'));
+            Assert.Equal(UI.Caption, box.Text);
             Assert.Equal("Caption : -", State(form));
             Assert.Equal("LORBEFEN :  / open.smi", form.Text);
             Assert.Equal("<font color=red>Red</font> text<br>World", UI.Get<string[,]>(form, "gCaptionData")[2, 2]);
@@ -287,6 +287,8 @@ public class EditorJobTests
             RichTextBox box = UI.Box(form);
             Player(form).open(UI.Wav("stamp.wav", 10));
             Player(form).setMediaPosition(3);
+            UI.Press(box, Keys.F5);
+            Assert.Equal("<SYNC Start=2900><P Class=KRCC>\n\n", box.Text);
             box.Text = "Hello\nWorld\n\n\n\n";
             UI.Caret(box, 0);
             UI.Press(box, Keys.F5);
@@ -393,13 +395,16 @@ public class EditorJobTests
         UI.Run(() =>
         {
             LORBEFENForm form = UI.Editor();
+            UI.Answer(UI.Reply(DialogResult.OK));
+            UI.Perform(form, "exportSrtToolStripMenuItem");
+            Assert.False(UI.Get<ToolStripProgressBar>(form, "toolStripProgressBar1").Visible);
             UI.Box(form).Text = UI.Caption.Replace("</BODY>", "<SYNC Start=4000><P Class=KRCC>&nbsp;\n</BODY>");
             string path = UI.Temp("export.srt");
             UI.Answer(UI.Pick(path), UI.Reply(DialogResult.OK));
             UI.Perform(form, "exportSrtToolStripMenuItem");
             Assert.Equal("1\r\n00:00:01,000 --> 00:00:02,500\r\n<font color=red>Red</font> text\r\nWorld\r\n\r\n"
                 + "2\r\n00:00:03,000 --> 00:00:04,000\r\nLast\r\n\r\n" + Environment.NewLine, File.ReadAllText(path));
-            Assert.Equal(path + " exported.", UI.Shown[1]);
+            Assert.Equal(path + " exported.", UI.Shown[2]);
         });
     }
 
@@ -573,9 +578,14 @@ public class EditorJobTests
             form = UI.Editor();
             Assert.Equal("recent.wav / recent.smi", UI.Get<ToolStripMenuItem>(form, "recent5toolStripMenuItem").Text);
             UI.Perform(form, "recent5toolStripMenuItem");
-            Assert.Equal(UI.Caption, UI.Box(form).Text.TrimEnd('\n'));
+            Assert.Equal(UI.Caption, UI.Box(form).Text);
             Assert.Equal(wav, Player(form).FileName);
             Assert.Equal("LORBEFEN : recent.wav / recent.smi", form.Text);
+            File.Delete(caption);
+            UI.Perform(form, "recent5toolStripMenuItem");
+            Assert.Equal(UI.Caption, UI.Box(form).Text);
+            UI.Box(form).Select(UI.Caption.IndexOf("1000"), 1);
+            Assert.Equal(Color.FromArgb(205, 0, 0), UI.Box(form).SelectionColor);
         });
     }
 
