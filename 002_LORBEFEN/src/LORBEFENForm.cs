@@ -1030,7 +1030,8 @@ namespace LORBEFEN
                 if (rtbObj != null && rtbObj.TextLength > 0)
                 {
                     baseRTF = rtbObj.Rtf;
-                    // Mono's Rtf has one \par more than the text has line breaks, so the last is dropped.
+                    // Mono's Rtf has one \par more than the text has line breaks, so the last one
+                    // is dropped.
                     baseRTF = baseRTF.Remove(baseRTF.LastIndexOf("\\par"), 4);
                     selectionStart = rtbObj.SelectionStart;
                     firstCharOfTopLine = rtbObj.GetCharIndexFromPosition(new Point(0, 0));
