@@ -199,6 +199,11 @@ namespace LORBEFEN
                     {
                         this.gCaptionFileName = arrRecentfile[3];
                         this.rtbCaption.LoadFile(this.gCaptionFileName, RichTextBoxStreamType.PlainText);
+                        // Mono's LoadFile drops the file's last line break, so it is put back.
+                        if (File.ReadAllText(this.gCaptionFileName).EndsWith("\n"))
+                        {
+                            this.rtbCaption.Text += "\n";
+                        }
                         strCaptionFileName = arrRecentfile[2];
                         oIMPControl.CaptureFileName = gCaptionFileName;
                     }
@@ -1121,6 +1126,11 @@ namespace LORBEFEN
                 {
                     this.gCaptionFileName = fd.FileName;
                     this.rtbCaption.LoadFile(this.gCaptionFileName, RichTextBoxStreamType.PlainText);
+                    // Mono's LoadFile drops the file's last line break, so it is put back.
+                    if (File.ReadAllText(this.gCaptionFileName).EndsWith("\n"))
+                    {
+                        this.rtbCaption.Text += "\n";
+                    }
                     // 제목 표시줄 설정
                     this.Text = "LORBEFEN : " + Utils.getFileName(gMediaFullName) + " / " + Utils.getFileName(gCaptionFileName);
                     // 자막 데이터 파싱
@@ -2094,6 +2104,11 @@ namespace LORBEFEN
                     string exePath = assem.Location;
                     exePath = Path.GetDirectoryName(exePath);
                     rtbCaption.LoadFile(Path.Combine(exePath, "DefaultCaption.ini"), RichTextBoxStreamType.PlainText);
+                    // Mono's LoadFile drops the file's last line break, so it is put back.
+                    if (File.ReadAllText(Path.Combine(exePath, "DefaultCaption.ini")).EndsWith("\n"))
+                    {
+                        rtbCaption.Text += "\n";
+                    }
                     gCaptionFileName = "";
                 }
                 else if(result == DialogResult.Cancel)

@@ -87,7 +87,7 @@ public class EditorJobTests
             UI.Answer(UI.Reply(DialogResult.No), UI.Reply(DialogResult.Yes));
             UI.Perform(form, "newCaptionNToolStripMenuItem");
             Assert.Equal(new[] { "The caption has changed. Save it?", "Load the default caption?" }, UI.Shown);
-            Assert.Equal(File.ReadAllText(ProgramFile("DefaultCaption.ini")).TrimEnd('\n'), box.Text.TrimEnd('\n'));
+            Assert.Equal(File.ReadAllText(ProgramFile("DefaultCaption.ini")), box.Text);
             Assert.Contains(".KRCC", box.Text);
             Assert.Equal("Caption : New", State(form));
             Assert.Equal("LORBEFEN :  / ", form.Text);
@@ -107,12 +107,12 @@ public class EditorJobTests
             LORBEFENForm form = UI.Editor();
             RichTextBox box = UI.Box(form);
             string path = UI.Temp("open.smi");
-            File.WriteAllText(path, UI.Caption);
+            File.WriteAllText(path, UI.Caption + "\n");
             box.Text = "edited";
             box.Modified = true;
             UI.Answer(UI.Reply(DialogResult.No), UI.Pick(path));
             UI.Press(box, Keys.Control | Keys.O);
-            Assert.Equal(UI.Caption, box.Text);
+            Assert.Equal(UI.Caption + "\n", box.Text);
             Assert.Equal("Caption : -", State(form));
             Assert.Equal("LORBEFEN :  / open.smi", form.Text);
             Assert.Equal("<font color=red>Red</font> text<br>World", UI.Get<string[,]>(form, "gCaptionData")[2, 2]);
@@ -568,7 +568,7 @@ public class EditorJobTests
         {
             string wav = UI.Wav("recent.wav", 5);
             string caption = UI.Temp("recent.smi");
-            File.WriteAllText(caption, UI.Caption);
+            File.WriteAllText(caption, UI.Caption + "\n");
             LORBEFENForm form = UI.Editor();
             Player(form).open(wav);
             UI.Set(form, "gCaptionFileName", caption);
@@ -578,9 +578,12 @@ public class EditorJobTests
             form = UI.Editor();
             Assert.Equal("recent.wav / recent.smi", UI.Get<ToolStripMenuItem>(form, "recent5toolStripMenuItem").Text);
             UI.Perform(form, "recent5toolStripMenuItem");
-            Assert.Equal(UI.Caption, UI.Box(form).Text);
+            Assert.Equal(UI.Caption + "\n", UI.Box(form).Text);
             Assert.Equal(wav, Player(form).FileName);
             Assert.Equal("LORBEFEN : recent.wav / recent.smi", form.Text);
+            File.WriteAllText(caption, UI.Caption);
+            UI.Perform(form, "recent5toolStripMenuItem");
+            Assert.Equal(UI.Caption, UI.Box(form).Text);
             File.Delete(caption);
             UI.Perform(form, "recent5toolStripMenuItem");
             Assert.Equal(UI.Caption, UI.Box(form).Text);
