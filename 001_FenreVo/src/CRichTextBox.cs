@@ -182,7 +182,7 @@ namespace FenreVo
                 if (drawFlag)
                 {
                     //Cleared
-                    g.FillRectangle(new SolidBrush(BackColor), ClientRectangle);
+                    g.Clear(BackColor);
                     int lineIndex = 0;
                     for (int i = 1; i < strLines.GetLength(0) + 1; i++)
                     {
@@ -204,6 +204,7 @@ namespace FenreVo
                             }
                             clickedYPos = 0;
                         }
+                        drawBrush.Dispose();
                         if (clickedLineNoList.Contains(lineIndex))
                         {
                             // Marked lines get an arrow and a different colour so they stand out
@@ -220,8 +221,11 @@ namespace FenreVo
                         g.DrawString(strLine, lineNoFont, drawBrush, rectf, sFormat);
 
                     }
-                    g.Dispose();
                 }
+                g.Dispose();
+                drawBrush.Dispose();
+                sFormat.Dispose();
+                lineNoFont.Dispose();
 
                 // Saved for the next call, which uses them to detect line-count changes and to
                 // skip redrawing.
@@ -482,7 +486,10 @@ namespace FenreVo
         private void rtbSync()
         {
             int nSelePos = rtbMain.SelectionStart;
+            // The handler that loads rtbTemp's text into rtbMain as RTF is left out of this copy.
+            rtbTemp.TextChanged -= rtbTemp_TextChanged;
             rtbTemp.Rtf = getRtf(rtbMain);
+            rtbTemp.TextChanged += rtbTemp_TextChanged;
             rtbTemp.SelectionStart = nSelePos;
         }
 
@@ -508,14 +515,15 @@ namespace FenreVo
 
             // Appends a blue entry to the colour table, or creates a colour table after the first
             // closing double brace when none exists. In this way, \cf1 refers to the added blue
-            // only when the table had no colours before.
+            // only when the table had no colours before. An empty editor gives no RTF and stays
+            // empty.
             if (strRtf.IndexOf("{\\colortbl") > -1)
             {
                 int idx = strRtf.IndexOf("{\\colortbl");
                 int idxEnd = strRtf.IndexOf("}", idx);
                 strRtf = strRtf.Insert(idxEnd, "\\red0\\green0\\blue205;");
             }
-            else
+            else if (strRtf.IndexOf("}}") > -1)
             {
                 int idxEnd = strRtf.IndexOf("}}");
                 strRtf = strRtf.Insert(idxEnd + 2, "\n{\\colortbl ;\\red0\\green0\\blue205;}");

@@ -115,6 +115,9 @@ public class FenreVoTests
             Assert.Equal(Color.FromArgb(0, 0, 205), main.SelectionColor);
             main.Select(6, 1);
             Assert.NotEqual(Color.FromArgb(0, 0, 205), main.SelectionColor);
+            main.Text = "";
+            box.textSyntaxHighlight(main);
+            Assert.Equal("", main.Text);
 
             main.Text = "x <i> y\nmore";
             main.SelectionStart = 7;
