@@ -12,17 +12,16 @@ namespace LORBEFEN
 			try
 			{
 				// Settings hold milliseconds while the controls show seconds, so 300000 becomes
-				// 300. At 1000 or below the designer default stays (300 here, 0 for the rewind
-				// time).
-				if (Properties.Settings.Default.SaveInterval > 1000)
+				// 300. Below 1000 the designer default stays (300 here, 0 for the rewind time).
+				if (Properties.Settings.Default.SaveInterval >= 1000)
 				{
 					this.oSaveInterval.Value = Convert.ToInt16(Properties.Settings.Default.SaveInterval / 1000);
 				}
-				// nFRTime is stored as a string. A value above 32767 makes Convert.ToInt16 throw,
-				// and the catch then skips every later step of this constructor.
-				if (Convert.ToInt16(Properties.Settings.Default.nFRTime) > 1000)
+				// nFRTime is stored as a string. A value that is not a number makes Convert.ToInt32
+				// throw, and the catch then skips every later step of this constructor.
+				if (Convert.ToInt32(Properties.Settings.Default.nFRTime) >= 1000)
 				{
-					this.oFRtime.Value = Convert.ToInt16(Properties.Settings.Default.nFRTime) / 1000;
+					this.oFRtime.Value = Convert.ToInt32(Properties.Settings.Default.nFRTime) / 1000;
 				}
 				// The stored correction must lie within -10000..10000, the control's range, or
 				// setting Value throws.

@@ -1343,12 +1343,12 @@ namespace LORBEFEN
             {
                 dCurrentSinc = oWMPlayer.Ctlcontrols.currentPosition * 1000;
             }
-            // nFRTime is a settings string read as a 16-bit integer number of milliseconds. For
+            // nFRTime is a settings string read as an integer number of milliseconds. For
             // example, with a gap of 5000 and a position of 3000 ms, the rewind stops at 0 instead
             // of going negative.
-            if (dCurrentSinc > Convert.ToInt16(Settings.Default.nFRTime))
+            if (dCurrentSinc > Convert.ToInt32(Settings.Default.nFRTime))
             {
-                dCurrentSinc -= Convert.ToInt16(Settings.Default.nFRTime);
+                dCurrentSinc -= Convert.ToInt32(Settings.Default.nFRTime);
             }
             else
             {
@@ -1368,7 +1368,7 @@ namespace LORBEFEN
             {
                 dCurrentSinc = oWMPlayer.Ctlcontrols.currentPosition * 1000;
             }
-            moveToSinc(dCurrentSinc + Convert.ToInt16(Settings.Default.nFRTime));
+            moveToSinc(dCurrentSinc + Convert.ToInt32(Settings.Default.nFRTime));
         }
 
         /// <summary>
@@ -1981,8 +1981,8 @@ namespace LORBEFEN
         }
 
         /// <summary>
-        /// The F/R gap must fit a 16-bit integer. A value of 0 or text that cannot be parsed is not
-        /// stored.
+        /// The F/R gap must be a whole number, which may pass 32767, since the Options dialog
+        /// stores up to 60000. A value of 0 or text that cannot be parsed is not stored.
         /// </summary>
         private void otbFRGap_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
@@ -1990,7 +1990,7 @@ namespace LORBEFEN
             int nValue = 0;
             try
             {
-                nValue = Convert.ToInt16(otbFRGap.Text);
+                nValue = Convert.ToInt32(otbFRGap.Text);
             }
             catch (Exception err)
             {

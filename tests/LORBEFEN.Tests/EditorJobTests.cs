@@ -621,8 +621,17 @@ public class EditorJobTests
             Assert.Equal(1, Settings.Default.settingPlayerType);
             UI.Call(form, "oTimer_Tick", form, EventArgs.Empty);
             Assert.True(UI.Get<AxWMPLib.AxWindowsMediaPlayer>(form, "oWMPlayer").Visible);
+            UI.Answer(options =>
+            {
+                UI.Get<NumericUpDown>(options, "oFRtime").Value = 40;
+                UI.Get<Button>(options, "buttonOK").PerformClick();
+            });
+            UI.Perform(form, "optionToolStripMenuItem");
+            Assert.Equal(40, UI.Get<NumericUpDown>(new ConfigForm(), "oFRtime").Value);
+            UI.Call(form, "moveToForward");
             form.Close();
-            Assert.Equal("3000", Settings.Default.nFRTime);
+            Assert.Equal(2, UI.Shown.Count);
+            Assert.Equal("40000", Settings.Default.nFRTime);
             Assert.Equal("-250", Settings.Default.nSincCorrect);
         });
     }
