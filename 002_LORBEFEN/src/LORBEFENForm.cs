@@ -497,9 +497,12 @@ namespace LORBEFEN
                 if (e.KeyCode == Keys.Return)
                 {
                     // Ctrl+Enter appends a literal <BR> at the end of the caret line instead of
-                    // breaking the line.
-                    // Select, since Mono's SelectionStart re-applies the last SelectionLength.
-                    rtbCaption.Select(rtbCaption.GetFirstCharIndexOfCurrentLine() + rtbCaption.Lines[gSelectedLine].Length, 0);
+                    // breaking the line. An empty editor has no lines, and gets it at the caret.
+                    if (rtbCaption.Lines.Length > 0)
+                    {
+                        // Select, since Mono's SelectionStart re-applies the last SelectionLength.
+                        rtbCaption.Select(rtbCaption.GetFirstCharIndexOfCurrentLine() + rtbCaption.Lines[gSelectedLine].Length, 0);
+                    }
                     rtbCaption.SelectedText = @"<BR>";
                     e.SuppressKeyPress = true;
                     
@@ -666,7 +669,7 @@ namespace LORBEFEN
                 this.rtbCaption.SelectedText = String.Join("\n", outLines);
             }
             else {
-                if (Utils.isSincLine(this.rtbCaption.Lines[gSelectedLine]))
+                if (this.rtbCaption.Lines.Length > 0 && Utils.isSincLine(this.rtbCaption.Lines[gSelectedLine]))
                 {
                     outString = Utils.removeSincTag(this.rtbCaption.Lines[gSelectedLine]);
                     if (this.rtbCaption.Lines[gSelectedLine].LastIndexOf(">&nbsp;", StringComparison.CurrentCultureIgnoreCase) > -1)

@@ -351,6 +351,9 @@ public class EditorJobTests
             UI.Caret(box, 0);
             UI.Press(box, Keys.F8);
             Assert.Equal("Hello<br>\nWorld", box.Text);
+            box.Text = "";
+            UI.Press(box, Keys.F8);
+            Assert.Equal("", box.Text);
         });
     }
 
@@ -510,6 +513,11 @@ public class EditorJobTests
             UI.Caret(box, 0);
             UI.Press(box, Keys.Control | Keys.Return);
             Assert.Equal("Hello<BR>", box.Lines[0]);
+            string text = box.Text;
+            box.Text = "";
+            UI.Press(box, Keys.Control | Keys.Return);
+            Assert.Equal("<BR>", box.Text);
+            box.Text = text;
             box.Select(box.GetFirstCharIndexFromLine(1), 5);
             UI.Press(box, Keys.Control | Keys.F1);
             Assert.True(box.SelectionFont.Bold);
