@@ -666,6 +666,9 @@ namespace LORBEFEN
                         outLines.Add(this.rtbCaption.Lines[i]);
                     }
                 }
+                // The whole lines are replaced, since the selection may start or end inside one.
+                this.rtbCaption.SelectionStart = this.rtbCaption.GetFirstCharIndexFromLine(startLine);
+                this.rtbCaption.SelectionLength = this.rtbCaption.GetFirstCharIndexFromLine(endLine) + this.rtbCaption.Lines[endLine].Length - this.rtbCaption.SelectionStart;
                 this.rtbCaption.SelectedText = String.Join("\n", outLines);
             }
             else {

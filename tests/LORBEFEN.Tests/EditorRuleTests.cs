@@ -115,6 +115,10 @@ public class EditorRuleTests
             Assert.Equal("removeTag", menu.MenuItems[1].Tag);
             menu.MenuItems[1].PerformClick();
             Assert.Equal("Hello<br>\nWorld\n<b>B</b> c\nnext", box.Text);
+            box.Text = "<SYNC Start=1000><P Class=KRCC>Hello<br>\n<SYNC Start=2500><P Class=KRCC>&nbsp;\nWorld\nnext";
+            box.Select(5, box.GetFirstCharIndexFromLine(3) - 5);
+            menu.MenuItems[1].PerformClick();
+            Assert.Equal("Hello<br>\nWorld\nnext", box.Text);
 
             box.Text = "<SYNC Start=2500><P Class=KRCC>&nbsp;\nnext";
             UI.Caret(box, 0);
