@@ -1456,11 +1456,13 @@ namespace LORBEFEN
             String tmpFile = "";
             String currFile = "";
             bool isCurrFileAdd = true; // 현재 File을 추가해야 하는지
+            // The media comes from the player in use.
+            String mediaFileName = gPlayerType == 0 ? oIMPControl.FileName : oWMPlayer.URL;
             
             // 현재 File
-            if ("".Equals(oIMPControl.FileName) == false || "".Equals(gCaptionFileName) == false)
+            if ("".Equals(mediaFileName) == false || "".Equals(gCaptionFileName) == false)
             {
-                currFile = Utils.getFileName(oIMPControl.FileName) + "|" + oIMPControl.FileName + "|" + 
+                currFile = Utils.getFileName(mediaFileName) + "|" + mediaFileName + "|" + 
                     Utils.getFileName(gCaptionFileName) + "|" + gCaptionFileName;
             }
             // 기존 Resent File List

@@ -597,6 +597,13 @@ public class EditorJobTests
             Assert.Equal(UI.Caption, UI.Box(form).Text);
             UI.Box(form).Select(UI.Caption.IndexOf("1000"), 1);
             Assert.Equal(Color.FromArgb(205, 0, 0), UI.Box(form).SelectionColor);
+            form.Dispose();
+
+            form = UI.Editor(1);
+            UI.Answer(UI.Pick(wav));
+            UI.Perform(form, "openMediaFileToolStripMenuItem");
+            form.Close();
+            Assert.Equal("recent.wav|" + wav + "||", Settings.Default.lastOpenedFile2);
         });
     }
 
