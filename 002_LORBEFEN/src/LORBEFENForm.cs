@@ -790,7 +790,7 @@ namespace LORBEFEN
                          start = 0; end = 0;
 
                          start = Utils.getSincTime(rtbCaption.Lines[i]);
-                         for (int j = i; j < rtbCaption.Lines.Length; j++)
+                         for (int j = i + 1; j < rtbCaption.Lines.Length; j++)
                          {
                              if (Utils.isSincLine(rtbCaption.Lines[j]))
                              {
@@ -1248,20 +1248,20 @@ namespace LORBEFEN
                 int nMediaSinc = Convert.ToInt32(oIMPControl.getMediaPostion() * 1000);
                 otbSincMeter.Text = nMediaSinc.ToString();
                 
-                if (gIsPlaying == false)
+                if (gIsPlaying == true)
                 {
-                    this.toolStripButtonPlayStop.Image = Properties.Resources.control_pause_blue;
-                    this.gIsPlaying = true;
+                    this.toolStripButtonPlayStop.Image = Properties.Resources.control_play_blue;
+                    this.gIsPlaying = false;
                 }
             }
             else
             {
                 oIMPControl.Play();
 
-                if (gIsPlaying == true)
+                if (gIsPlaying == false)
                 {
-                    this.toolStripButtonPlayStop.Image = Properties.Resources.control_play_blue;
-                    this.gIsPlaying = false;
+                    this.toolStripButtonPlayStop.Image = Properties.Resources.control_pause_blue;
+                    this.gIsPlaying = true;
                 }
             }
             toolStripStatusLabelMessage.Text = "";
@@ -1281,19 +1281,19 @@ namespace LORBEFEN
                 int nMediaSinc = Convert.ToInt32(oWMPlayer.Ctlcontrols.currentPosition * 1000);
                 otbSincMeter.Text = nMediaSinc.ToString();
 
-                if (gIsPlaying == false)
+                if (gIsPlaying == true)
                 {
-                    this.toolStripButtonPlayStop.Image = Properties.Resources.control_pause_blue;
-                    this.gIsPlaying = true;
+                    this.toolStripButtonPlayStop.Image = Properties.Resources.control_play_blue;
+                    this.gIsPlaying = false;
                 }
             }
             else
             {
                 oWMPlayer.Ctlcontrols.play();
-                if (gIsPlaying == true)
+                if (gIsPlaying == false)
                 {
-                    this.toolStripButtonPlayStop.Image = Properties.Resources.control_play_blue;
-                    this.gIsPlaying = false;
+                    this.toolStripButtonPlayStop.Image = Properties.Resources.control_pause_blue;
+                    this.gIsPlaying = true;
                 }
             }
         }
