@@ -70,6 +70,11 @@ namespace IMPControl
         {
             if (File.Exists(filename))
             {
+                // The graph of an earlier open is stopped and released first.
+                if (gGraphBuilder != null)
+                {
+                    CloseInterface();
+                }
                 gFileName = filename;
                 SetupGraph(panelMedia, filename);
 
@@ -123,7 +128,11 @@ namespace IMPControl
         public void Stop()
         {
             // Stopping does not disable the timer; the tick only refreshes the text while running.
-            gMediaControl.Stop();
+            // Nothing is stopped before a file is opened or after CloseInterface.
+            if (gMediaControl != null)
+            {
+                gMediaControl.Stop();
+            }
             setMediaPosition(0);
             pbtPlay.Image = global::IMPControl.Properties.Resources.control_play;
             UpdatePlayState();            
@@ -242,7 +251,7 @@ namespace IMPControl
 		// Stop playback and release the DirectShow interfaces
 		public void CloseInterface()
 		{                    
-            // Releasing the interfaces does not release the sample grabber fields.
+            // The sample grabber is released with the interfaces below.
             gFileName = "";
             if (gMediaControl != null)
             {
@@ -266,6 +275,7 @@ namespace IMPControl
             if (Marshal.IsComObject(gMediaAudio)) Marshal.ReleaseComObject(gMediaAudio); gMediaAudio = null;
             if (Marshal.IsComObject(gMediaVideo)) Marshal.ReleaseComObject(gMediaVideo); gMediaVideo = null;
             if (Marshal.IsComObject(gVideoWindow)) Marshal.ReleaseComObject(gVideoWindow); gVideoWindow = null;
+            if (Marshal.IsComObject(pSampleGrabber)) Marshal.ReleaseComObject(pSampleGrabber); pSampleGrabber = null; pSampleGrabberFilter = null;
 		}
 
         private void panelMedia_SizeChanged(object sender, EventArgs e)
@@ -386,7 +396,7 @@ namespace IMPControl
             {
                 // Formats as [h:]mm:ss. For example, 3725 s gives "1:02:05" and 65 s gives
                 // "01:05". A value of 0 or less gives an empty string.
-                int tempSecs = Convert.ToInt16(Math.Floor(secs));
+                int tempSecs = Convert.ToInt32(Math.Floor(secs));
                 int hour, min, sec;
                 hour = tempSecs / 3600;
                 min = (tempSecs % 3600) / 60;
@@ -512,7 +522,7 @@ namespace IMPControl
         private void getScreenshot()
         {
             int size = 0;
-            IntPtr data;
+            IntPtr data = IntPtr.Zero;
             String filename = "";
 
             try
@@ -544,13 +554,17 @@ namespace IMPControl
                     filename = Path.Combine(gCaptureFolder, Path.GetFileName(gFileName) + "_" + Convert.ToInt32(gCurrMediaPosition * 1000).ToString().PadLeft(Convert.ToInt32(gMediaRunTime * 1000).ToString().Length + 1, '0') + ".jpg");
                 }
                 saveToJpg(data, size, gSourceHeight, gSourceWidth, filename);
-                Marshal.FreeCoTaskMem(data);
                 
                 MessageBox.Show(filename);
             }
             catch (Exception e)
             {
                 MessageBox.Show(e.Message);
+            }
+            finally
+            {
+                // The frame buffer is freed when the save fails too.
+                Marshal.FreeCoTaskMem(data);
             }
 
         }
@@ -560,7 +574,7 @@ namespace IMPControl
             // Reverse the height, because the memory layout is bottom-up
             int nStride = -4 * nWidth;
             // Same bottom-up layout, but for four bytes per pixel: the stride is -4 * nWidth.
-            IntPtr pImage = (IntPtr)((int)image + (nSize - 4 * nWidth));
+            IntPtr pImage = (IntPtr)((long)image + (nSize - 4 * nWidth));
 
             Bitmap bitMap = new Bitmap(nWidth,nHeight,nStride,System.Drawing.Imaging.PixelFormat.Format24bppRgb,image);
             bitMap.Save(filename, System.Drawing.Imaging.ImageFormat.Jpeg);

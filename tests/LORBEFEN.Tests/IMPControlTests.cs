@@ -30,6 +30,11 @@ public class IMPControlTests
             Assert.Equal(wav, player.FileName);
             player.Play();
             Assert.Equal("Running", player.getPlayState());
+            DirectShowLib.IMediaControl first = UI.Get<DirectShowLib.IMediaControl>(player, "gMediaControl");
+            player.open(wav);
+            DirectShowLib.FilterState state;
+            first.GetState(0, out state);
+            Assert.Equal(DirectShowLib.FilterState.Stopped, state);
             player.Pause();
             Assert.Equal("Paused", player.getPlayState());
             player.setMediaPosition(2);
@@ -52,6 +57,7 @@ public class IMPControlTests
             player.CloseInterface();
             Assert.Equal("", player.FileName);
             player.Play();
+            UI.Click(player, "btnStop_Click");
             Assert.Equal("Stopped", player.getPlayState());
         });
     }
