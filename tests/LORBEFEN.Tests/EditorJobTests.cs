@@ -513,11 +513,6 @@ public class EditorJobTests
             UI.Caret(box, 0);
             UI.Press(box, Keys.Control | Keys.Return);
             Assert.Equal("Hello<BR>", box.Lines[0]);
-            string text = box.Text;
-            box.Text = "";
-            UI.Press(box, Keys.Control | Keys.Return);
-            Assert.Equal("<BR>", box.Text);
-            box.Text = text;
             box.Select(box.GetFirstCharIndexFromLine(1), 5);
             UI.Press(box, Keys.Control | Keys.F1);
             Assert.True(box.SelectionFont.Bold);
@@ -537,6 +532,9 @@ public class EditorJobTests
             Assert.Equal(box.Text, box.SelectedText);
             UI.Perform(form, "undoToolStripMenuItem");
             UI.Perform(form, "redoToolStripMenuItem");
+            box.Text = "";
+            UI.Press(box, Keys.Control | Keys.Return);
+            Assert.Equal("<BR>", box.Text);
         });
     }
 
