@@ -50,12 +50,12 @@ namespace LORBEFEN
 		private void initCustomClip()
 		{
 			this.cbbClipKeys.Items.Clear();
-			int num = 0;
+			int clipNo = 0;
 			// Builds "Clip0".."Clip9"; the digit selects the typeClipN and clipTextN settings.
-			while (num < 10)
+			while (clipNo < 10)
 			{
-				this.cbbClipKeys.Items.Add("Clip" + num);
-				num++;
+				this.cbbClipKeys.Items.Add("Clip" + clipNo);
+				clipNo++;
 			}
 			DataTable dataTable = new DataTable();
 			dataTable.Columns.Add("id");
@@ -98,22 +98,15 @@ namespace LORBEFEN
 					Caption = "Key",
 					ReadOnly = true
 				});
-				string keyText = "";
-				Array.ForEach<string>(this.gEditableShortCuts, delegate(string action)
+				Array.ForEach(this.gEditableShortCuts, delegate(string action)
 				{
-					string[] array = action.Split(new char[]
+					string[] shortCut = action.Split(':');
+					if (shortCut != null)
 					{
-						':'
-					});
-					if (array != null)
-					{
-						string text = array[0];
-						string text2 = array[1];
 						// Each entry has a setting name before the colon and a label after it.
-						keyText = Properties.Settings.Default[text].ToString();
 						DataRow dataRow = dataTable.NewRow();
-						dataRow["name"] = text2;
-						dataRow["key"] = keyText;
+						dataRow["name"] = shortCut[1];
+						dataRow["key"] = Properties.Settings.Default[shortCut[0]].ToString();
 						dataTable.Rows.Add(dataRow);
 					}
 				});
@@ -149,14 +142,14 @@ namespace LORBEFEN
 
 		private void buttonClipSave_Click(object sender, EventArgs e)
 		{
-			string text = "";
+			string clipNo = "";
 			if (this.cbbClipKeys.Text.Length > 0)
 			{
 				// The last character of "ClipN" is the slot digit, which holds only while slots
 				// stay 0..9.
-				text = this.cbbClipKeys.Text.Substring(this.cbbClipKeys.Text.Length - 1);
-				Properties.Settings.Default["typeClip" + text] = this.cbbClipType.SelectedValue;
-				Properties.Settings.Default["clipText" + text] = this.rtbClipContent.Text;
+				clipNo = this.cbbClipKeys.Text.Substring(this.cbbClipKeys.Text.Length - 1);
+				Properties.Settings.Default["typeClip" + clipNo] = this.cbbClipType.SelectedValue;
+				Properties.Settings.Default["clipText" + clipNo] = this.rtbClipContent.Text;
 				return;
 			}
 			MessageBox.Show(Properties.Settings.Default.textClipSaveAlert);
@@ -165,12 +158,11 @@ namespace LORBEFEN
 
 		private void buttonSelectFolder_Click(object sender, EventArgs e)
 		{
-			FolderBrowserDialog folderBrowserDialog = this.captureFolderBrowserDialog;
-			if (folderBrowserDialog.ShowDialog() != DialogResult.OK)
+			if (this.captureFolderBrowserDialog.ShowDialog() != DialogResult.OK)
 			{
 				return;
 			}
-			this.textBoxCaptureFolder.Text = folderBrowserDialog.SelectedPath;
+			this.textBoxCaptureFolder.Text = this.captureFolderBrowserDialog.SelectedPath;
 			MessageBox.Show(Properties.Settings.Default.textRestart);
 		}
 
@@ -178,14 +170,10 @@ namespace LORBEFEN
 		{
 			// Any key assigns to the row last clicked, row 0 if none was clicked. It saves at once
 			// and rebuilds the grid.
-			string text = this.gEditableShortCuts[this.gShortCutKeySelectedIndex];
-			string[] array = text.Split(new char[]
+			string[] shortCut = this.gEditableShortCuts[this.gShortCutKeySelectedIndex].Split(':');
+			if (shortCut != null)
 			{
-				':'
-			});
-			if (array != null)
-			{
-				Properties.Settings.Default[array[0]] = e.KeyData;
+				Properties.Settings.Default[shortCut[0]] = e.KeyData;
 			}
 			Properties.Settings.Default.Save();
 			this.initShortCut();
