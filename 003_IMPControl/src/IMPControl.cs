@@ -237,7 +237,7 @@ namespace IMPControl
             // Ownership and child style are set after RenderFile, because the video window exists
             // only once the graph has a renderer.
             gVideoWindow.put_Owner(hWin.Handle);
-            gVideoWindow.put_WindowStyle((WindowStyle)(WindowStyle.Child | WindowStyle.ClipSiblings));
+            gVideoWindow.put_WindowStyle(WindowStyle.Child | WindowStyle.ClipSiblings);
             Rectangle r = panelMedia.ClientRectangle;
             gVideoWindow.SetWindowPosition(0, 0, r.Right, r.Bottom);
 
