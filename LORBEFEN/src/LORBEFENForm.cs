@@ -614,7 +614,7 @@ namespace LORBEFEN
             int line = 0;
             for (int i = 0; i < list.Count; i++)
             {
-                line = Convert.ToInt32(list[i]) - 1;
+                line = list[i] - 1;
                 if (this.gSelectedLine < line)
                 {
                     this.rtbCaption.SelectionStart = this.rtbCaption.GetFirstCharIndexFromLine(line);
@@ -628,9 +628,9 @@ namespace LORBEFEN
                     "Find", System.Windows.Forms.MessageBoxButtons.YesNo);
                     if (result == DialogResult.Yes)
                     {
-                        this.rtbCaption.SelectionStart = this.rtbCaption.GetFirstCharIndexFromLine(Convert.ToInt32(list[0]) - 1);
+                        this.rtbCaption.SelectionStart = this.rtbCaption.GetFirstCharIndexFromLine(list[0] - 1);
                         this.rtbCaption.SelectionLength = 0;
-                        this.gSelectedLine = Convert.ToInt32(list[0]) - 1;
+                        this.gSelectedLine = list[0] - 1;
                     }
                 }
             }
@@ -1084,14 +1084,14 @@ namespace LORBEFEN
         /// </summary>
         private string colorize(string strValue)
         {
-            Regex badTag = new Regex(@"<[^<]+>");
+            Regex wholeTag = new Regex(@"<[^<]+>");
             Regex propertyText = new Regex(@"(?<=^| )[^><]+?=");
             Regex attrValue = new Regex(@"(?<=^|=)[^><\r\n\{]+?(?= |>)");
 
             string result = strValue;
             result = attrValue.Replace(result, "\\cf3 $&\\cf0 ");
             result = propertyText.Replace(result, "\\cf2 $&\\cf0 ");
-            result = badTag.Replace(result, "\\cf1 $&\\cf0 ");
+            result = wholeTag.Replace(result, "\\cf1 $&\\cf0 ");
 
             return result;
         }
